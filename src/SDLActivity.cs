@@ -8,11 +8,6 @@ using Android.Util;
 using Android.Views;
 using Android.Views.InputMethods;
 using Android.Content;
-using Android.Views.Accessibility;
-using Android.Hardware;
-using Android.Content.Res;
-using Android.Graphics;
-using Android.Provider;
 using Java.Interop;
 
 namespace Org.Libsdl.App
