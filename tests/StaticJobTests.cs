@@ -127,6 +127,8 @@ namespace Org.Libsdl.App.Tests {
 			SDLActivity.OnNativeDropFile ("/sdcard/ä.txt");
 			SDLActivity.NativeLowMemory ();
 			SDLActivity.NativeFocusChanged (false);
+			SDLActivity.NativePause ();
+			SDLActivity.NativeResume ();
 			SDLActivity.NativeSetScreenResolution (1920, 1080, 1920, 1080, 60f);
 			SDLActivity.OnNativeOrientationChanged (3);
 			SDLActivity.OnNativeKeyDown (29);
@@ -135,7 +137,7 @@ namespace Org.Libsdl.App.Tests {
 			Assert.Equal (new [] {
 				"nativeAddTouch(3, touchscreen)", "nativeAddTouch(7, stylus)", "nativeAddTouch(9, pad)",
 				"onNativeTouch(3, 0, 1, 0.25, 0.5, 1)", "onNativeMouse(1, 2, 10.5, -3, true)", "onNativeAccel(0.1, -9.81, 0)",
-				"onNativeDropFile(/sdcard/ä.txt)", "nativeLowMemory()", "nativeFocusChanged(false)",
+				"onNativeDropFile(/sdcard/ä.txt)", "nativeLowMemory()", "nativeFocusChanged(false)", "nativePause()", "nativeResume()",
 				"nativeSetScreenResolution(1920, 1080, 1920, 1080, 60)", "onNativeOrientationChanged(3)", "onNativeKeyDown(29)",
 				"onNativeSoftReturnKey()", "nativeQuit()",
 			}, Host.Log);
