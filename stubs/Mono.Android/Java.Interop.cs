@@ -25,9 +25,7 @@ namespace Java.Interop {
 	public struct JniArgumentValue {
 		[FieldOffset (0)] internal byte z;
 		[FieldOffset (0)] internal int i;
-		[FieldOffset (0)] internal long j;
 		[FieldOffset (0)] internal float f;
-		[FieldOffset (0)] internal double d;
 		[FieldOffset (0)] internal IntPtr l;
 
 		public JniArgumentValue (bool value) : this () { z = value ? (byte) 1 : (byte) 0; }

@@ -159,8 +159,6 @@ namespace StandIn {
 		public static object? Default (string type) => type [0] switch {
 			'Z' => false,
 			'I' => 0,
-			'F' => 0f,
-			'D' => 0d,
 			_ => null,
 		};
 
@@ -317,9 +315,7 @@ namespace StandIn {
 				values.Add (type switch {
 					'Z' => args [n].z != 0,
 					'I' => args [n].i,
-					'J' => args [n].j,
 					'F' => args [n].f,
-					'D' => args [n].d,
 					_ => Deref (args [n].l),
 				});
 			}
