@@ -33,8 +33,9 @@ namespace StandIn {
 
 		// The app: the native libraries it ships, the folder they are installed in, and its
 		// manifest's meta-data.
+		const string DefaultLibraryDir = "/data/app/lib";
 		public static HashSet<string> Libraries { get; } = new HashSet<string> ();
-		public static string NativeLibraryDir { get; set; } = "/data/app/lib";
+		public static string NativeLibraryDir { get; set; } = DefaultLibraryDir;
 		public static Dictionary<string, string> MetaData { get; } = new Dictionary<string, string> ();
 
 		// The process: the libraries loaded, the environment that SDL's hints read, SDL's thread.
@@ -79,7 +80,7 @@ namespace StandIn {
 			GrantedPermissions.Clear ();
 			Clipboard = null;
 			Libraries.Clear ();
-			NativeLibraryDir = "/data/app/lib";
+			NativeLibraryDir = DefaultLibraryDir;
 			MetaData.Clear ();
 			LoadedLibraries.Clear ();
 			Environment.Clear ();
