@@ -61,7 +61,7 @@ namespace StandIn {
 			var until = DateTime.UtcNow.AddMilliseconds (milliseconds);
 			lock (log) {
 				while (!log.Any (e => e.StartsWith (prefix, StringComparison.Ordinal)))
-					if (until <= DateTime.UtcNow || !Monitor.Wait (log, until - DateTime.UtcNow))
+					if (until - DateTime.UtcNow is var left && (left <= TimeSpan.Zero || !Monitor.Wait (log, left)))
 						return false;
 				return true;
 			}
