@@ -30,7 +30,7 @@ namespace Org.Libsdl.App {
                 const string __id = "setContext.(Landroid/content/Context;)V";
                 try {
                     JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                    __args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((Java.Lang.Object) value).Handle);
+                    __args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : value.Handle);
                     _members.StaticMethods.InvokeVoidMethod (__id, __args);
                 } finally {
                     // Keeps the managed context alive until the JNI call returns; without it the
@@ -139,7 +139,7 @@ namespace Org.Libsdl.App {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [2];
                 __args [0] = new JniArgumentValue (native_libraryName);
                 // A null context is passed to Java as a null reference, not as an error.
-                __args [1] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((Java.Lang.Object) context).Handle);
+                __args [1] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
                 _members.StaticMethods.InvokeVoidMethod (__id, __args);
             } finally {
                 JNIEnv.DeleteLocalRef (native_libraryName);

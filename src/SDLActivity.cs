@@ -402,7 +402,7 @@ namespace Org.Libsdl.App
 		/// The value 32768 is 0x8000.
 		/// </summary>
 		[Register ("COMMAND_USER")]
-		protected const int CommandUser = (int) 32768;
+		protected const int CommandUser = 32768;
 
 		public static View? ContentView {
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.libsdl.app']/class[@name='SDLActivity']/method[@name='getContentView' and count(parameter)=0]"
@@ -489,19 +489,19 @@ namespace Org.Libsdl.App
 		/// the same names.
 		/// </summary>
 		[Register ("SDL_ORIENTATION_LANDSCAPE")]
-		protected const int SdlOrientationLandscape = (int) 1;
+		protected const int SdlOrientationLandscape = 1;
 
 		[Register ("SDL_ORIENTATION_LANDSCAPE_FLIPPED")]
-		protected const int SdlOrientationLandscapeFlipped = (int) 2;
+		protected const int SdlOrientationLandscapeFlipped = 2;
 
 		[Register ("SDL_ORIENTATION_PORTRAIT")]
-		protected const int SdlOrientationPortrait = (int) 3;
+		protected const int SdlOrientationPortrait = 3;
 
 		[Register ("SDL_ORIENTATION_PORTRAIT_FLIPPED")]
-		protected const int SdlOrientationPortraitFlipped = (int) 4;
+		protected const int SdlOrientationPortraitFlipped = 4;
 
 		[Register ("SDL_ORIENTATION_UNKNOWN")]
-		protected const int SdlOrientationUnknown = (int) 0;
+		protected const int SdlOrientationUnknown = 0;
 
 		static Delegate GetGetMainFunctionHandler ()
 		{
@@ -1228,7 +1228,7 @@ namespace Org.Libsdl.App
 			var __this = global::Java.Lang.Object.GetObject<global::Org.Libsdl.App.SDLActivity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The raw int flags are carried unchanged as a StatusBarVisibility value.
 			var visibility = (global::Android.Views.StatusBarVisibility) native_visibility;
-			__this.OnSystemUiVisibilityChange ((global::Android.Views.StatusBarVisibility) visibility);
+			__this.OnSystemUiVisibilityChange (visibility);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.libsdl.app']/class[@name='SDLActivity']/method[@name='onSystemUiVisibilityChange' and count(parameter)=1 and parameter[1][@type='int']]"
