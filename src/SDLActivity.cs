@@ -613,8 +613,7 @@ namespace Org.Libsdl.App
 					__args [2] = new JniArgumentValue (height);
 					__args [3] = new JniArgumentValue (hotSpotX);
 					__args [4] = new JniArgumentValue (hotSpotY);
-					var __rm = _members.StaticMethods.InvokeInt32Method ("createCustomCursor.([IIIII)I", __args);
-					return __rm;
+					return _members.StaticMethods.InvokeInt32Method ("createCustomCursor.([IIIII)I", __args);
 				} finally {
 					if (colors != null) {
 						JNIEnv.CopyArray (native_colors, colors);
@@ -874,8 +873,7 @@ namespace Org.Libsdl.App
 				__args [4] = new JniArgumentValue (native_buttonIds);
 				__args [5] = new JniArgumentValue (native_buttonTexts);
 				__args [6] = new JniArgumentValue (native_colors);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("messageboxShowMessageBox.(ILjava/lang/String;Ljava/lang/String;[I[I[Ljava/lang/String;[I)I", this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("messageboxShowMessageBox.(ILjava/lang/String;Ljava/lang/String;[I[I[Ljava/lang/String;[I)I", this, __args);
 			} finally {
 				// The strings are only inputs, so their references are deleted without copying
 				// anything back.
@@ -1028,8 +1026,7 @@ namespace Org.Libsdl.App
 				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (native_p1);
 				__args [2] = new JniArgumentValue (p2);
-				var __rm = _members.StaticMethods.InvokeInt32Method ("nativeRunMain.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Object;)I", __args);
-				return __rm;
+				return _members.StaticMethods.InvokeInt32Method ("nativeRunMain.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Object;)I", __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 				JNIEnv.DeleteLocalRef (native_p1);
@@ -1253,8 +1250,7 @@ namespace Org.Libsdl.App
 			var __this = global::Java.Lang.Object.GetObject<global::Org.Libsdl.App.SDLActivity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// DoNotTransfer leaves the reference to the message parameter owned by the JNI caller.
 			var param = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_param, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.OnUnhandledMessage (command, param);
-			return __ret;
+			return __this.OnUnhandledMessage (command, param);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.libsdl.app']/class[@name='SDLActivity']/method[@name='onUnhandledMessage' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='java.lang.Object']]"
@@ -1266,8 +1262,7 @@ namespace Org.Libsdl.App
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (command);
 				__args [1] = new JniArgumentValue (param);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod ("onUnhandledMessage.(ILjava/lang/Object;)Z", this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("onUnhandledMessage.(ILjava/lang/Object;)Z", this, __args);
 			} finally {
 				GC.KeepAlive (param);
 			}
